@@ -1,0 +1,428 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace cp
+{
+    public partial class Form1 : Form
+    {
+        private void gazouhozon(bool s)
+        {
+            if (pictureBox1.Image != null)
+            {
+                saveFileDialog1.FileName = "無題.jpg";
+                saveFileDialog1.Filter = @"jpegファイル(*.jpg)|*.jpg";
+                saveFileDialog1.Title = "保存先の画像ファイル名を指定してください";
+                DialogResult DR = System.Windows.Forms.DialogResult.Cancel;
+                if (!s)
+                {
+                    DR = saveFileDialog1.ShowDialog();
+                }
+
+                if (DR == DialogResult.OK || s)
+                {
+                    string path = saveFileDialog1.FileName;
+
+                    //Bitmapオブジェクトの作成 A4サイズ
+                    Bitmap t = new Bitmap((int)Convert.ToInt16(793.8f), (int)Convert.ToInt16(1122.66f));
+                    Graphics g1 = Graphics.FromImage(t);  //Bitmapオブジェクトを関連付ける
+                    g1.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+                    g1.DrawImage(
+                       (Bitmap)haikei.Clone(),
+                       imgRect.X * bai + 57f,
+                       imgRect.Y * bai + 57f,
+                       imgw * bai * ratio, imgh * bai * ratio
+                     );
+
+                    printRect.X = Convert.ToInt16(imgRect.X * bai) + 57;
+                    printRect.Y = Convert.ToInt16(imgRect.Y * bai) + 57;
+                    printRect.Width  = (int)(Convert.ToInt16((int)imgRect.Width * bai));
+                    printRect.Height = (int)(Convert.ToInt16((int)imgRect.Height * bai));
+                    if (printRect.X < 57)
+                        printRect.X = 57;
+                    if (printRect.Y < 57)
+                        printRect.Y = 57;
+                    if (printRect.X + printRect.Width > 737)
+                        printRect.Width  = 737 - printRect.X;
+                    if (printRect.Y + printRect.Height > 1066)
+                        printRect.Height = 1066 - printRect.Y;
+
+                    float printRectX = 0;
+                    float printRectY = 0;
+                    printRectX = printRect.X;
+                    printRectY = printRect.Y;
+                    //Bitmap
+                    haikeiprint = new Bitmap((int)Convert.ToInt16(793.8f), (int)Convert.ToInt16(1122.66f));
+                    Graphics g2 = Graphics.FromImage(haikeiprint);  //Bitmapオブジェクトを関連付ける
+                    g2.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
+                    g2.FillRectangle(
+                        new SolidBrush(Color.White),
+                        0f,
+                        0f,
+                        793.8f,
+                        1122.66f
+                    );
+                    g2.DrawImage(t, printRectX, printRectY, printRect, GraphicsUnit.Pixel);
+                    for (int i = 0; i < listBox1.Items.Count; i++)
+                    {
+                        List<String> sinput = new List<String>();
+                        string input = (string)listBox1.Items[i];
+                        //入力データ区切り文字「,」でデータを配列
+                        sinput.AddRange(input.Split(','));
+                        //入力データ
+                        string syy = sinput[0].Substring(2, 1); //年の十の位
+                        string smm = sinput[0].Substring(3, 1); //年の一の位
+                        string smonth = sinput[1];        //月データ
+                        string sfontname = sinput[2];        //フォント名
+                        float  neko = (float)System.Convert.ToDouble(sinput[3]);
+                        float  inu  = (float)System.Convert.ToDouble(sinput[4])   * bai;
+                        float  usagi= (float)System.Convert.ToDouble(sinput[5])   * bai;
+                        int    sitei = System.Convert.ToInt16(sinput[6]);
+                        sakusei(syy, smm, smonth);
+                        int syarec = (hiduke.Count / 7);
+                        int smod = hiduke.Count % 7;
+                        if (smod != 0)
+                        {
+                            syarec++;
+                        }
+                        string year = "20" + syy + smm;
+                        string month = smonth.Trim();
+                        Font fonthi = new Font(sfontname, (float)(neko * 2f / 3f), FontStyle.Bold);
+                        Font fontne = new Font(sfontname, neko, FontStyle.Bold);
+                        float niti = (float)Convert.ToDouble(sinput[7]) * bai;
+                        float hanan = (float)Convert.ToDouble(sinput[8]) * bai;
+                        float jx = niti / 10f;
+                        float iy = niti / 10f;
+                        int comborno = Convert.ToInt16(sinput[11]);
+                        if (comborno != 256)
+                        {
+                            //背景色
+                            int ipz = Convert.ToInt16(sinput[9]);
+                            int ioz = Convert.ToInt16(sinput[10]);
+                            SolidBrush Myssb2 = new SolidBrush(Color.FromArgb((int)Convert.ToInt16(comborno), Color.White));
+                            g2.FillRectangle(Myssb2,
+                                          (float)Convert.ToInt16(usagi), (float)Convert.ToInt16(inu), (float)ipz * bai, (float)ioz * bai);
+                            Myssb2.Dispose();
+                        }
+                        switch (sitei)
+                        {
+                            case 0:
+                                g2.DrawString(month + "月", fontne, Brushes.Black, usagi, inu);
+                                break;
+                            case 1:
+                                if (Convert.ToInt16(comboBox3.Text) < 10)
+                                {
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 3.2f), inu);
+                                }
+                                else
+                                {
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 3f), inu);
+                                }
+                                break;
+                            case 2:
+                                if (Convert.ToInt16(comboBox3.Text) < 10)
+                                {
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 6.2f), inu);
+                                }
+                                else
+                                {
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 5.9f), inu);
+                                }
+                                break;
+                            case 3:
+                                g2.DrawString(month + "月", fontne, Brushes.Black, usagi, inu);
+                                g2.DrawString(year + " 年", fontne, Brushes.Black, usagi + (niti * 2.8f), inu);
+                                break;
+                            case 4:
+                                g2.DrawString(year + " 年 " + month + "月", fontne, Brushes.Black, usagi + niti * 2.1f, inu);
+                                break;
+                            case 5:
+                                g2.DrawString(year + " 年", fontne, Brushes.Black, usagi + (niti * 2.8f), inu);
+                                if (Convert.ToInt16(comboBox3.Text) < 10)
+                                {
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 6.2f), inu);
+                                }
+                                else
+                                {
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 5.9f), inu);
+                                }
+                                break;
+                            default:
+                                break;
+                        }
+                        g2.DrawString("Sun", fonthi, Brushes.Red, usagi, inu + hanan + iy);
+                        g2.DrawString("Mon", fonthi, Brushes.Black, (usagi + niti + jx), inu + hanan + iy);
+                        g2.DrawString("Tue", fonthi, Brushes.Black, (usagi + (niti * 2) + (jx * 2)), inu + hanan + iy);
+                        g2.DrawString("Wed", fonthi, Brushes.Black, (usagi + (niti * 3) + (jx * 3)), inu + hanan + iy);
+                        g2.DrawString("Thu", fonthi, Brushes.Black, (usagi + (niti * 4) + (jx * 4)), inu + hanan + iy);
+                        g2.DrawString("Fri", fonthi, Brushes.Black, (usagi + (niti * 5) + (jx * 5)), inu + hanan + iy);
+                        g2.DrawString("Sat", fonthi, Brushes.Blue, (usagi + (niti * 6) + (jx * 6)), inu + hanan + iy);
+                        int jj = 0;
+                        float yokka = (0);
+                        float tateyoko = (hanan * 1.7f) + (iy * 2f);//初期値
+                        for (int i7 = 0; i7 < syarec; i7++)
+                        {
+                            for (int j = 0; j < 7; jj++, j++, yokka += (niti + jx))
+                            {
+                                if (jj == hiduke.Count) break;
+                                byte fst = 255;
+                                fst = shukujituhantei(year, month, hiduke[jj]);
+                                if (checkBoxdesktop.Checked && todaysw)
+                                {
+                                    String str;
+                                    String[] tdstr = new String[5];
+                                    tdstr[0] = year;
+                                    tdstr[1] = "/";
+                                    tdstr[2] = nitiset(month);
+                                    tdstr[3] = "/";
+                                    tdstr[4] = nitiset(hiduke[jj]);
+                                    str = System.Convert.ToString(DateTime.Today).Substring(0, 10);
+
+                                    if (str == tdstr[0] + tdstr[1] + tdstr[2] + tdstr[3] + tdstr[4])
+                                    {
+                                        SolidBrush Myssb = new SolidBrush(Color.FromArgb(97, Color.Magenta));
+                                        g2.FillRectangle(Brushes.White,
+                                            usagi + (yokka - (jx) * 0.5f) + jx,
+                                            inu + (tateyoko - (jx) * 1.1f) + jx,
+                                            niti * 0.74f,
+                                            niti * 0.74f);
+                                        g2.FillRectangle(Myssb,
+                                            usagi + (yokka - (jx) * 0.5f) + jx,
+                                            inu + (tateyoko - (jx) * 1.1f) + jx,
+                                            niti * 0.74f,
+                                            niti * 0.74f);
+                                        Myssb.Dispose();
+                                    }
+                                }
+                                if (j == 0)
+                                {   //日曜日
+                                    switch (fst)
+                                    {
+                                        case 0:
+                                            g2.DrawString((hiduke[jj]), fontne, Brushes.Red,
+                                         usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 1:
+                                            g2.FillEllipse(Brushes.Lime,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 2:
+                                            g2.FillEllipse(Brushes.Yellow,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 3:
+                                            g2.FillEllipse(Brushes.Aqua,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 11:
+                                            g2.FillEllipse(Brushes.Lime,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 12:
+                                            g2.FillEllipse(Brushes.Yellow,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 13:
+                                            g2.FillEllipse(Brushes.Aqua,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        default:
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                                 usagi + yokka, inu + tateyoko); break;
+                                    }
+                                }
+                                if (j != 0 && j != 6)
+                                {//その他
+                                    switch (fst)
+                                    {
+                                        case 0:
+                                            g2.FillEllipse(Brushes.Red,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Black,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 1:
+                                            g2.FillEllipse(Brushes.Lime,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Black,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 2:
+                                            g2.FillEllipse(Brushes.Yellow,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Black,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 3:
+                                            g2.FillEllipse(Brushes.Aqua,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Black,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 11:
+                                            g2.FillEllipse(Brushes.Lime,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 12:
+                                            g2.FillEllipse(Brushes.Yellow,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 13:
+                                            g2.FillEllipse(Brushes.Aqua,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        default:
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Black,
+                                             usagi + yokka, inu + tateyoko); break;
+                                    }
+
+                                }
+                                if (j == 6)
+                                {//土曜
+                                    switch (fst)
+                                    {
+                                        case 0:
+                                            g2.FillEllipse(Brushes.Red,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 1:
+                                            g2.FillEllipse(Brushes.Lime,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 2:
+                                            g2.FillEllipse(Brushes.Yellow,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 3:
+                                            g2.FillEllipse(Brushes.Aqua,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 11:
+                                            g2.FillEllipse(Brushes.Lime,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 12:
+                                            g2.FillEllipse(Brushes.Yellow,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        case 13:
+                                            g2.FillEllipse(Brushes.Aqua,
+                                            usagi + yokka * 1.0048f + jx,
+                                            inu + tateyoko * 0.99f + jx,
+                                            niti * 0.6f,
+                                            niti * 0.6f);
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Red,
+                                             usagi + yokka, inu + tateyoko);
+                                            break;
+                                        default:
+                                            g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
+                                             usagi + yokka, inu + tateyoko); break;
+                                    }
+                                }
+                            }
+                            tateyoko += (hanan + iy);
+                            yokka = (0);
+                        }
+                        fonthi.Dispose();
+                        fontne.Dispose();
+                    }
+
+                    desktopimage = (Bitmap)haikeiprint.Clone();
+                    if (s) haikeiprint.Save(cpfname, System.Drawing.Imaging.ImageFormat.Jpeg); //画像保存
+                    else haikeiprint.Save(path, System.Drawing.Imaging.ImageFormat.Jpeg); //画像保存
+                    haikeiprint.Dispose();
+                    g1.Dispose();
+                }
+            }
+        }
+    }
+}
