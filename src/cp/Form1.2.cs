@@ -44,7 +44,7 @@ namespace cp
             openFileDialog1.Title = apname+" 画像を開く";
             pd.PrintPage +=new PrintPageEventHandler(pd_PrintPage);
             cd = Directory.GetCurrentDirectory();
-            shukujitudatname = cd + "\\shukujitudat.hld";
+            shukujitudatname = Path.Combine(cd, "shukujitudat.hld");
             if (!File.Exists(shukujitudatname))
             {
                 shukujituhozon();
@@ -67,8 +67,8 @@ namespace cp
             c2 = hikaku.Substring(3, 1);
             comboBox1.Text = c1;
             comboBox2.Text = c2;
-            tukiiti = Convert.ToInt16(System.DateTime.Now.Month);
-                switch (tukiiti)
+            int tuki = Convert.ToInt16(System.DateTime.Now.Month);
+                switch (tuki)
                 {
                     default:
                         break;

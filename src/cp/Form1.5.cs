@@ -8,7 +8,7 @@ namespace cp
 {
     public partial class Form1 : Form
     {
-        private void gazouhozon(bool s)
+        private void a41(bool s)
         {
             if (pictureBox1.Image != null)
             {

@@ -42,4 +42,17 @@ namespace CP.My {
             }
         }
     }
+
+    [Microsoft.VisualBasic.HideModuleName()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal static class MySettingsProperty {
+
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::CP.My.MySettings Settings {
+            get {
+                return global::CP.My.MySettings.Default;
+            }
+        }
+    }
 }
