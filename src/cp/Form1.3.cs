@@ -67,6 +67,7 @@ namespace cp
             panel1.Visible=true;
             panel1.BringToFront();
             panel1.Refresh();
+            Application.DoEvents();
             switch(tukiiti){
             	case 0:
 		            g.DrawString(tsuki+"月",ftxt,Brushes.Black,0,0);

@@ -20,14 +20,26 @@ namespace cp.Tests
         protected readonly string dir = Path.Combine(Path.GetTempPath(), "cp-tests-" + Guid.NewGuid().ToString("N"));
         const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
+        /// <summary>Cancels a dialog that no test answers, so that the test fails instead of waiting.</summary>
+        readonly System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 20000 };
+
         protected Ui()
         {
             Directory.CreateDirectory(dir);
             Directory.SetCurrentDirectory(dir);
+            watchdog.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToArray())
+                {
+                    d.DialogResult = DialogResult.Cancel;
+                }
+            };
+            watchdog.Start();
         }
 
         public void Dispose()
         {
+            watchdog.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
             {
                 f.Dispose();
