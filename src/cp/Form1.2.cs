@@ -42,7 +42,7 @@ namespace cp
             this.Text = apname;
             this.AllowDrop = true;
             openFileDialog1.Title = apname+" 画像を開く";
-            pd.PrintPage +=new PrintPageEventHandler(pd_PrintPage);
+            pd.PrintPage +=new PrintPageEventHandler(pd_PrintPageGazou);
             cd = Directory.GetCurrentDirectory();
             shukujitudatname = Path.Combine(cd, "shukujitudat.hld");
             if (!File.Exists(shukujitudatname))
@@ -154,6 +154,21 @@ namespace cp
             {
                 shukujitu.AddRange(sh.Split(';'));
             }
+        }
+        //ページを 192 dpi の画像に 1/100 インチ単位で描いてから印刷する。
+        //Mono の印刷では文字と画像の位置だけがポイント単位になり、図形とずれるため。
+        private void pd_PrintPageGazou(object sender, PrintPageEventArgs e)
+        {
+            Bitmap page = new Bitmap(e.PageBounds.Width * 192 / 100, e.PageBounds.Height * 192 / 100);
+            Graphics g = Graphics.FromImage(page);
+            g.FillRectangle(Brushes.White, 0, 0, page.Width, page.Height);
+            g.ScaleTransform(1.92f, 1.92f);
+            PrintPageEventArgs pe = new PrintPageEventArgs(g, e.MarginBounds, e.PageBounds, e.PageSettings);
+            pd_PrintPage(sender, pe);
+            g.Dispose();
+            e.Graphics.DrawImage(page, e.PageBounds);
+            e.HasMorePages = pe.HasMorePages;
+            page.Dispose();
         }
         private void pd_PrintPage(object sender, PrintPageEventArgs e)
         {

@@ -801,6 +801,12 @@ namespace cp
                 timer6.Enabled = false;
 
                 f1.ShowInTaskbar = true;
+                if (!f1.Visible)
+                {
+                    // Mono はハンドルを作り直すときに隠れている f1 を表示するので、隠し直す。
+                    f1.Show();
+                    f1.Hide();
+                }
                 koteisw = false;
 
                 this.Dispose();
