@@ -67,6 +67,7 @@ namespace cp
             panel1.Visible=true;
             panel1.BringToFront();
             panel1.Refresh();
+            //Mono では表示した直後の再描画が後から来て月を消すので、先に済ませる。
             Application.DoEvents();
             switch(tukiiti){
             	case 0:
