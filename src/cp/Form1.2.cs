@@ -238,7 +238,7 @@ namespace cp
                         break;
 
                     case 1:
-                        if (Convert.ToInt16(comboBox3.Text) < 10)
+                        if (Convert.ToInt16(c3p) < 10)
                         {
                             e.Graphics.DrawString(c3p + "月", f2, Brushes.Black, l + dx * 3.2f, t);
                         }
@@ -248,7 +248,7 @@ namespace cp
                         }
                         break;
                     case 2:
-                        if (Convert.ToInt16(comboBox3.Text) < 10)
+                        if (Convert.ToInt16(c3p) < 10)
                         {
                             e.Graphics.DrawString(c3p + "月", f2, Brushes.Black, l + dx * 6.2f, t);
                         }
@@ -266,7 +266,7 @@ namespace cp
                         break;
                     case 5:
                         e.Graphics.DrawString(hikaku + " 年", f2, Brushes.Black, l + dx * 2.8f, t);
-                        if (Convert.ToInt16(comboBox3.Text) < 10)
+                        if (Convert.ToInt16(c3p) < 10)
                         {
                             e.Graphics.DrawString(c3p + "月", f2, Brushes.Black, l + dx * 6.2f, t);
                         }

@@ -409,7 +409,7 @@ namespace cp
 			            g.DrawString(tsuki2+"月",ftxt,Brushes.Black,gleft,gtop);
 	            		break;
 		            case 1:
-		            	if(System.Convert.ToInt16(comboBox3.Text)<10)
+		            	if(System.Convert.ToInt16(tsuki2)<10)
 		            	{
 		                	g.DrawString(tsuki2+"月",ftxt,Brushes.Black,gleft+(w*3.2f),gtop);
 		            	}else{
@@ -417,7 +417,7 @@ namespace cp
 		            	}
 			            break;
 		            case 2:
-		            	if(System.Convert.ToInt16(comboBox3.Text)<10)
+		            	if(System.Convert.ToInt16(tsuki2)<10)
 		            	{
 			            	g.DrawString(tsuki2+"月",ftxt,Brushes.Black,gleft+(w*6.2f),gtop);
 		            	}else{
@@ -433,7 +433,7 @@ namespace cp
 	            		break;
 		            case 5:
 			            g.DrawString(nen+" 年",ftxt,Brushes.Black,gleft+(w*2.8f),gtop);
-		            	if(System.Convert.ToInt16(comboBox3.Text)<10)
+		            	if(System.Convert.ToInt16(tsuki2)<10)
 		            	{
 			            	g.DrawString(tsuki2+"月",ftxt,Brushes.Black,gleft+(w*6.2f),gtop);
 		            	}else{

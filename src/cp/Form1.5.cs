@@ -112,7 +112,7 @@ namespace cp
                                 g2.DrawString(month + "月", fontne, Brushes.Black, usagi, inu);
                                 break;
                             case 1:
-                                if (Convert.ToInt16(comboBox3.Text) < 10)
+                                if (Convert.ToInt16(month) < 10)
                                 {
                                     g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 3.2f), inu);
                                 }
@@ -122,7 +122,7 @@ namespace cp
                                 }
                                 break;
                             case 2:
-                                if (Convert.ToInt16(comboBox3.Text) < 10)
+                                if (Convert.ToInt16(month) < 10)
                                 {
                                     g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 6.2f), inu);
                                 }
@@ -140,7 +140,7 @@ namespace cp
                                 break;
                             case 5:
                                 g2.DrawString(year + " 年", fontne, Brushes.Black, usagi + (niti * 2.8f), inu);
-                                if (Convert.ToInt16(comboBox3.Text) < 10)
+                                if (Convert.ToInt16(month) < 10)
                                 {
                                     g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 6.2f), inu);
                                 }

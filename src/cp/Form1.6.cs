@@ -132,7 +132,7 @@ namespace cp
 								gp.DrawString(tuki + "月", f2, Brushes.Black, fly, flx);
 								break;
 							case 1://日付+月
-								if (Convert.ToInt16(comboBox3.Text) < 10)
+								if (Convert.ToInt16(tuki) < 10)
 								{
 									gp.DrawString(tuki + "月", f2, Brushes.Black, fly + f10 * 3.2f, flx);
 								}
@@ -142,7 +142,7 @@ namespace cp
 								}
 								break;
 							case 2://曜日+月
-								if (Convert.ToInt16(comboBox3.Text) < 10)
+								if (Convert.ToInt16(tuki) < 10)
 								{
 									gp.DrawString(tuki + "月", f2, Brushes.Black, fly + f10 * 6.2f, flx);
 								}
@@ -160,7 +160,7 @@ namespace cp
 								break;
 							case 5://日付+月
 								gp.DrawString(nen + " 年", f2, Brushes.Black, fly + f10 * 2.8f, flx);
-								if (Convert.ToInt16(comboBox3.Text) < 10)
+								if (Convert.ToInt16(tuki) < 10)
 								{
 									gp.DrawString(tuki + "月", f2, Brushes.Black, fly + f10 * 6.2f, flx);
 								}

@@ -93,9 +93,16 @@ namespace cp.Tests
         {
             var f = Start();
             Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+            Find<ComboBox>(f, "comboBox3").Text = "12";
             Find<CheckBox>(f, "checkBoxnen").Checked = false;
             Find<RadioButton>(f, "radioButtonmigi").Checked = true;
             Assert.Equal("2", Confirm(f).Split(',')[6]);
+            // The confirmed December keeps its title's place whatever month the combo then shows.
+            var drawn = (Bitmap)Preview(f).Clone();
+            Find<ComboBox>(f, "comboBox3").Text = " 7";
+            f.txtreset();
+            var now = (Bitmap)Preview(f);
+            Assert.True(Enumerable.Range(0, drawn.Width * drawn.Height).All(i => drawn.GetPixel(i % drawn.Width, i / drawn.Width) == now.GetPixel(i % drawn.Width, i / drawn.Width)));
             Find<CheckBox>(f, "checkBoxnen").Checked = true;
             Find<RadioButton>(f, "radioButtonhidari").Checked = true;
             Assert.Equal("3", Confirm(f).Split(',')[6]);
