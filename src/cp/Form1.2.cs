@@ -39,6 +39,11 @@ namespace cp
 
 		private void Form1_Load(object sender, System.EventArgs e)
 		{
+            //Mono では ShowInTaskbar を変えるとウィンドウが作り直されて Load がもう一度来るので、二度目は何もしない。
+            if (cd != "")
+            {
+                return;
+            }
             this.Text = apname;
             this.AllowDrop = true;
             openFileDialog1.Title = apname+" 画像を開く";

@@ -43,9 +43,19 @@ namespace cp.Tests
             f3 = Desktop();
             Assert.Equal(new object[] { record }, Find<ListBox>(f, "listBox1").Items.Cast<object>());
 
+            // 今日の日付を表示 hands over to a new desktop calendar; Form1 is not started again.
+            int fonts = Find<ComboBox>(f, "comboBoxfont").Items.Count;
+            Menu(f3, "今日の日付を表示");
+            Assert.True(WaitFor(() => f3.IsDisposed));
+            f3 = Application.OpenForms.OfType<Form3>().Single();
+            Assert.False(f.Visible);
+            Assert.Equal(fonts, Find<ComboBox>(f, "comboBoxfont").Items.Count);
+            Assert.Equal(new object[] { record }, Find<ListBox>(f, "listBox1").Items.Cast<object>());
+
             Menu(f3, "A4カレンダーへ戻る");
             Assert.True(f.Visible);
             Assert.True(f3.IsDisposed);
+            Assert.Empty(Application.OpenForms.OfType<Form3>());
             Assert.False(File.Exists("cp.jpg"));
 
             Click(f, "buttonsinki");
