@@ -169,7 +169,14 @@ namespace cp
             g.FillRectangle(Brushes.White, 0, 0, page.Width, page.Height);
             g.ScaleTransform(1.92f, 1.92f);
             PrintPageEventArgs pe = new PrintPageEventArgs(g, e.MarginBounds, e.PageBounds, e.PageSettings);
+            //背景画像 (96 dpi の A4) は Mono では 1 ピクセル 1 単位で描かれ縮むので、ここでプレビューと同じ
+            //位置と実寸に描いて、pd_PrintPage には同じ大きさの透明な画像を渡す。
+            Image haikei96 = haikeiprint;
+            g.DrawImage(haikei96, new RectangleF(printRect.X * 100f / 96f, printRect.Y * 100f / 96f, printRect.Width * 100f / 96f, printRect.Height * 100f / 96f), printRect, GraphicsUnit.Pixel);
+            haikeiprint = new Bitmap(haikei96.Width, haikei96.Height);
             pd_PrintPage(sender, pe);
+            haikeiprint.Dispose();
+            haikeiprint = haikei96;
             g.Dispose();
             e.Graphics.DrawImage(page, e.PageBounds);
             e.HasMorePages = pe.HasMorePages;

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -28,6 +29,15 @@ namespace cp.Tests
 
             Click(f, "buttonprint");
             Assert.True(WaitFor(() => Printed() > before, 30));
+
+            // On a page in 1/100 inch the picture, 680 × 453 from (57, 335) on the 96 dpi A4 page, ends at (767, 821).
+            using (var page = new Bitmap(827, 1169))
+            using (var g = Graphics.FromImage(page))
+            {
+                Call(f, "pd_PrintPageGazou", f, new PrintPageEventArgs(g, new Rectangle(100, 100, 627, 969), new Rectangle(0, 0, 827, 1169), null));
+                Assert.Equal(15 * 15, Count(page, new Rectangle(750, 805, 15, 15), Color.Blue));
+                Assert.Equal(0, Count(page, new Rectangle(770, 824, 15, 15), Color.Blue));
+            }
 
             before = Printed();
             OnDialog(d => ((Button)d.AcceptButton).PerformClick());
