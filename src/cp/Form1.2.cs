@@ -760,8 +760,13 @@ namespace cp
             labelp.Text = Convert.ToString(trackBar2.Value);
             if (panel1.Visible == true)
             {
-                chyouji();
-                chyouji();
+                //Mono ではトラックバーのクリック中に chyouji の DoEvents がマウスを離したことを先に処理し、
+                //つまみが止まらなくなるので、クリックの処理が済んでから描く。
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    chyouji();
+                    chyouji();
+                });
             }
         }
         public void sakusei(string c1, string c2, string c3)
