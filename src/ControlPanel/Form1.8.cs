@@ -1,8 +1,7 @@
 /*
  * Each Click handler below is attached to its button by the designer's Button property setters. It
- * checks that a program's install folder exists, then starts a fixed executable inside it with
- * Interaction.Shell in a minimized, focused window, or shows a modal error box. Only the folder is
- * tested, never the executable file itself.
+ * checks that a program's install folder and the fixed executable inside it exist, then starts it
+ * with Interaction.Shell in a minimized, focused window, or shows a modal error box.
  */
 using System;
 using System.Windows.Forms;
@@ -22,7 +21,7 @@ namespace CP
         {
             // My.MyProject.Computer is created lazily, one instance per thread, by
             // ThreadSafeObjectProvider on first access.
-            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files (x86)\Steam"))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files (x86)\Steam") && My.MyProject.Computer.FileSystem.FileExists(@"C:\Program Files (x86)\Steam\Steam.exe"))
                 Interaction.Shell(@"C:\Program Files (x86)\Steam\Steam.exe", AppWinStyle.MinimizedFocus);
             else
             {
@@ -32,7 +31,7 @@ namespace CP
 
         private void Button2_Click(object sender, EventArgs e)
         {
-            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files (x86)\Google\Chrome\Application"))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files (x86)\Google\Chrome\Application") && My.MyProject.Computer.FileSystem.FileExists(@"C:\Program Files (x86)\Google\Chrome\Application\chrome.exe"))
                 Interaction.Shell(@"C:\Program Files (x86)\Google\Chrome\Application\chrome.exe", AppWinStyle.MinimizedFocus);
             else
             {
@@ -42,7 +41,7 @@ namespace CP
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files (x86)\Overwatch"))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files (x86)\Overwatch") && My.MyProject.Computer.FileSystem.FileExists(@"C:\Program Files (x86)\Overwatch\Overwatch.exe"))
                 Interaction.Shell(@"C:\Program Files (x86)\Overwatch\Overwatch.exe", AppWinStyle.MinimizedFocus);
             else
             {
@@ -54,7 +53,7 @@ namespace CP
         {
             // This path sits under Program Files, while the other fixed paths use Program Files
             // (x86).
-            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files\paint.net"))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files\paint.net") && My.MyProject.Computer.FileSystem.FileExists(@"C:\Program Files\paint.net\PaintDotNet.exe"))
                 Interaction.Shell(@"C:\Program Files\paint.net\PaintDotNet.exe", AppWinStyle.MinimizedFocus);
             else
             {
@@ -64,7 +63,7 @@ namespace CP
 
         private void Button5_Click(object sender, EventArgs e)
         {
-            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files (x86)\Notepad++"))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists(@"C:\Program Files (x86)\Notepad++") && My.MyProject.Computer.FileSystem.FileExists(@"C:\Program Files (x86)\Notepad++\notepad++.exe"))
                 Interaction.Shell(@"C:\Program Files (x86)\Notepad++\notepad++.exe", AppWinStyle.MinimizedFocus);
             else
             {
@@ -79,7 +78,7 @@ namespace CP
             string spotifyFolder = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Spotify");
             // The executable path is built from the same spotifyFolder value that was checked, so
             // the check and the launch always agree on the folder.
-            if (My.MyProject.Computer.FileSystem.DirectoryExists(spotifyFolder))
+            if (My.MyProject.Computer.FileSystem.DirectoryExists(spotifyFolder) && My.MyProject.Computer.FileSystem.FileExists(System.IO.Path.Combine(spotifyFolder, "Spotify.exe")))
                 Interaction.Shell(System.IO.Path.Combine(spotifyFolder, "Spotify.exe"), AppWinStyle.MinimizedFocus);
             else
             {

@@ -28,6 +28,13 @@ namespace cp.Tests
             Click(f, "Button3");
             Assert.Equal("Error: Program Overwatch does not exist!", message());
             Assert.Equal(new[] { "Steam.exe" }, File.ReadAllLines("started.txt"));
+
+            // The install folder is there, its executable is not.
+            File.Delete(Path.Combine(dir, @"C:\Program Files (x86)\Google\Chrome\Application\chrome.exe"));
+            File.Delete(Path.Combine(dir, "C:/Program Files (x86)/Google/Chrome/Application/chrome.exe"));
+            message = AnswerMessage(DialogResult.OK);
+            Click(f, "Button2");
+            Assert.Equal("Error: Program Chrome does not exist!", message());
         }
     }
 }
