@@ -392,7 +392,7 @@ namespace cp
                 // them.
                 ue = 594;
                 shita = 0;
-                hidari = 420;
+                hidari = 534;
                 migi = 0;
             }
             if (listBox1.Items.Count > 0)

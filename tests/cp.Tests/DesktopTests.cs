@@ -64,5 +64,18 @@ namespace cp.Tests
             Assert.Equal(new object[] { record }, Find<ListBox>(f, "listBox1").Items.Cast<object>());
             Assert.Equal("cpbak.jpg", Find<Label>(f, "labelfname").Text);
         }
+
+        [Fact]
+        public void DesktopAreaStartsAtTheCalendarWithoutAPicture()
+        {
+            var f = Start();
+            Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+            Click(f, "buttonhyouji");
+            Find<Panel>(f, "panel1").Left = 450;
+            Click(f, "buttonkakutei");
+            Find<TabControl>(f, "tabControl1").SelectedIndex = 2;
+            Find<CheckBox>(f, "checkBoxdesktop").Checked = true;
+            Assert.Equal(450, Desktop().tl);
+        }
     }
 }
