@@ -479,7 +479,12 @@ namespace cp {
                 }
                 if (dr == DialogResult.OK | b) {
                     h = saveFileDialog1.FileName;
-                    var i = new Bitmap((Bitmap)pictureBox1.Image.Clone());
+                    //透明な部分は JPEG で黒になるので、白の上に描く
+                    var i = new Bitmap(pictureBox1.Image.Width, pictureBox1.Image.Height);
+                    var gra = Graphics.FromImage(i);
+                    gra.FillRectangle(Brushes.White, 0, 0, i.Width, i.Height);
+                    gra.DrawImage(pictureBox1.Image, 0, 0);
+                    gra.Dispose();
 
                     desktopimage = (Bitmap)i.Clone();
 

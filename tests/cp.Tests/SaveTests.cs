@@ -23,6 +23,7 @@ namespace cp.Tests
                     var all = new Rectangle(Point.Empty, page.Size);
                     Assert.True(Count(page, all, Color.Blue) > page.Width * page.Height / 10, "picture, mode " + mode);
                     Assert.True(Count(page, all, Color.Black) > 100, "calendar, mode " + mode);
+                    Assert.True(Count(page, new Rectangle(0, page.Height - 20, page.Width, 20), Color.White) == page.Width * 20, "white margin, mode " + mode);
                 }
                 File.Delete("cp.jpg");
             }
