@@ -569,7 +569,10 @@ namespace cp
         {
             labelfname.Text = Path.GetFileName(s);
             FileStream fs = new FileStream(s, FileMode.Open, FileAccess.Read);
-            haikei = Image.FromStream(fs);
+            //Image.FromStream の画像は元のストリームを使い続けるので、メモリに写してからファイルを閉じる。
+            MemoryStream ms = new MemoryStream();
+            fs.CopyTo(ms);
+            haikei = Image.FromStream(ms);
             fs.Close();
             labelwidth.Text = Convert.ToString(haikei.Width);
             labelheight.Text = Convert.ToString(haikei.Height);
