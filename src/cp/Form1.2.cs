@@ -216,6 +216,7 @@ namespace cp
                 Bitmap bbb = new Bitmap(pictureBox1.Width, pictureBox1.Height);
                 if (pictureBox1.Image != null)
                 {
+                    bbb.Dispose();
                     bbb = (Bitmap)cgazou;
                 }
                 Graphics g = Graphics.FromImage(bbb);
@@ -423,6 +424,7 @@ namespace cp
                     yy += dy + dy6;
                     xx = 0;
                 }
+                g.Dispose();
                 f.Dispose();
                 f2.Dispose();
                 pictureBox1.Image = bbb;
@@ -445,7 +447,8 @@ namespace cp
             }
             haikeiprint = new Bitmap(Convert.ToInt16(793.8), Convert.ToInt16(1122.66));
             Graphics g = Graphics.FromImage(haikeiprint);
-            g.DrawImage((Bitmap)haikei.Clone(), imgRect.X * bai + 57, imgRect.Y * bai + 57, imgw * bai * ratio, imgh * bai * ratio);
+            g.DrawImage(haikei, imgRect.X * bai + 57, imgRect.Y * bai + 57, imgw * bai * ratio, imgh * bai * ratio);
+            g.Dispose();
             printRect.X = Convert.ToInt16(imgRect.X * bai) + 57;
             printRect.Y = Convert.ToInt16(imgRect.Y * bai) + 57;
             printRect.Width = Convert.ToInt16(imgRect.Width * bai);

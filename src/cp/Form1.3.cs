@@ -12,6 +12,7 @@ namespace cp
 			Bitmap b=new Bitmap(pictureBox1.Width, pictureBox1.Height);
 			if(pictureBox1.Image!=null)
 			{
+				b.Dispose();
 				b=(Bitmap)cgazou;
 			}
 			
@@ -381,6 +382,7 @@ namespace cp
 				Bitmap b=new Bitmap(pictureBox1.Width, pictureBox1.Height);
 				if(pictureBox1.Image!=null)
 				{
+					b.Dispose();
 					b=(Bitmap)cgazou;
 				}
 				

@@ -140,11 +140,11 @@ namespace cp {
             var mimage = new Bitmap(pictureBox1.Width, pictureBox1.Height);
             var gr = Graphics.FromImage(mimage);
             if (labelfname.Text == "") {
-                gr.DrawImage((Bitmap)haikei.Clone(), 0, 0, 420, 594);
+                gr.DrawImage(haikei, 0, 0, 420, 594);
             } else {
-                gr.DrawImage((Bitmap)haikei.Clone(), imgRect);
+                gr.DrawImage(haikei, imgRect);
             }
-            gr.DrawImage((Bitmap)haikei.Clone(), imgRect);
+            gr.DrawImage(haikei, imgRect);
 
             cgazou = (Bitmap)mimage.Clone();
             pictureBox1.Image = (Bitmap)cgazou.Clone();
@@ -445,8 +445,9 @@ namespace cp {
                     h = saveFileDialog1.FileName;
                     var i = new Bitmap(420, 594);
                     var gra = Graphics.FromImage(i);
-                    gra.FillRectangle(new SolidBrush(Color.White), 0, 0, i.Width, i.Height);
+                    gra.FillRectangle(Brushes.White, 0, 0, i.Width, i.Height);
                     gra.DrawImage(pictureBox1.Image, 30f, 30f);
+                    gra.Dispose();
 
                     desktopimage = (Bitmap)i.Clone();
 

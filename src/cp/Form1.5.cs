@@ -30,7 +30,7 @@ namespace cp
                     Graphics g1 = Graphics.FromImage(t);  //Bitmapオブジェクトを関連付ける
                     g1.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
                     g1.DrawImage(
-                       (Bitmap)haikei.Clone(),
+                       haikei,
                        imgRect.X * bai + 57f,
                        imgRect.Y * bai + 57f,
                        imgw * bai * ratio, imgh * bai * ratio
@@ -58,7 +58,7 @@ namespace cp
                     Graphics g2 = Graphics.FromImage(haikeiprint);  //Bitmapオブジェクトを関連付ける
                     g2.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
                     g2.FillRectangle(
-                        new SolidBrush(Color.White),
+                        Brushes.White,
                         0f,
                         0f,
                         793.8f,
@@ -419,8 +419,10 @@ namespace cp
                     desktopimage = (Bitmap)haikeiprint.Clone();
                     if (s) haikeiprint.Save(cpfname, System.Drawing.Imaging.ImageFormat.Jpeg); //画像保存
                     else haikeiprint.Save(path, System.Drawing.Imaging.ImageFormat.Jpeg); //画像保存
+                    g2.Dispose();
                     haikeiprint.Dispose();
                     g1.Dispose();
+                    t.Dispose();
                 }
             }
         }

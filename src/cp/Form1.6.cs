@@ -62,9 +62,9 @@ namespace cp
 					gp.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
 					gp.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
 					gp.FillRectangle(new SolidBrush(Color.White), 0, 0, 210 * 3.78f, 297 * 3.78f);
-					// The background clone is offset by 57 pixels on both axes and scaled by bai;
+					// The background is offset by 57 pixels on both axes and scaled by bai;
 					// ratio scales only its size, not its position.
-					gp.DrawImage(((Bitmap)haikei.Clone()), imgRect.X * bai + 57f, imgRect.Y * bai + 57f, imgw * bai * ratio, imgh * bai * ratio);
+					gp.DrawImage(haikei, imgRect.X * bai + 57f, imgRect.Y * bai + 57f, imgw * bai * ratio, imgh * bai * ratio);
 					float gx = 0;
 					float gy = 0;
 					gx = printRect.X;
@@ -356,6 +356,7 @@ namespace cp
 					{
 						haikeiprint.Save((ft), System.Drawing.Imaging.ImageFormat.Jpeg);
 					}
+					gp.Dispose();
 					haikeiprint.Dispose();
 				}
 				if (futinasisw)
@@ -470,6 +471,7 @@ namespace cp
 			Bitmap a = new Bitmap(pictureBox1.Width, pictureBox1.Height);
 			if (pictureBox1.Image != null)
 			{
+				a.Dispose();
 				a = (Bitmap)(cgazou);
 			}
 			Graphics f = Graphics.FromImage(a);

@@ -108,6 +108,7 @@ namespace cp
         {
             Bitmap b = new Bitmap(haikei);
             b.Save("cpbak.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+            b.Dispose();
 
             string t = Convert.ToString(trackBar1.Value);
             string x = Convert.ToString(imgRect.X);
