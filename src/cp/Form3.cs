@@ -161,7 +161,10 @@ namespace cp
             Bitmap rs = new Bitmap(this.Width, this.Height);
             Graphics g = Graphics.FromImage(rs);
             g.DrawImage(dtc, 0, 0, this.Width, this.Height);
-            if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
+            if (pictureBox1.Image != null)
+            {
+                pictureBox1.Image.Dispose();
+            }
             pictureBox1.Image = rs;
             g.Dispose();
         }
