@@ -76,99 +76,99 @@ namespace cp
                         string smm = sinput[0].Substring(3, 1); //年の一の位
                         string smonth = sinput[1];        //月データ
                         string sfontname = sinput[2];        //フォント名
-                        float  neko = (float)System.Convert.ToDouble(sinput[3]);
-                        float  inu  = (float)System.Convert.ToDouble(sinput[4])   * bai;
-                        float  usagi= (float)System.Convert.ToDouble(sinput[5])   * bai;
-                        int    sitei = System.Convert.ToInt16(sinput[6]);
+                        float fontsize = (float)System.Convert.ToDouble(sinput[3]);
+                        float top = (float)System.Convert.ToDouble(sinput[4]) * bai;
+                        float left = (float)System.Convert.ToDouble(sinput[5]) * bai;
+                        int sitei = System.Convert.ToInt16(sinput[6]);
                         sakusei(syy, smm, smonth);
-                        int syarec = (hiduke.Count / 7);
+                        int rows = (hiduke.Count / 7);
                         int smod = hiduke.Count % 7;
                         if (smod != 0)
                         {
-                            syarec++;
+                            rows++;
                         }
                         string year = "20" + syy + smm;
                         string month = smonth.Trim();
-                        Font fonthi = new Font(sfontname, (float)(neko * 2f / 3f), FontStyle.Bold);
-                        Font fontne = new Font(sfontname, neko, FontStyle.Bold);
-                        float niti = (float)Convert.ToDouble(sinput[7]) * bai;
-                        float hanan = (float)Convert.ToDouble(sinput[8]) * bai;
-                        float jx = niti / 10f;
-                        float iy = niti / 10f;
-                        int comborno = Convert.ToInt16(sinput[11]);
-                        if (comborno != 256)
+                        Font fonthi = new Font(sfontname, (float)(fontsize * 2f / 3f), FontStyle.Bold);
+                        Font fontne = new Font(sfontname, fontsize, FontStyle.Bold);
+                        float w = (float)Convert.ToDouble(sinput[7]) * bai;
+                        float h = (float)Convert.ToDouble(sinput[8]) * bai;
+                        float jx = w / 10f;
+                        float iy = w / 10f;
+                        int alpha = Convert.ToInt16(sinput[11]);
+                        if (alpha != 256)
                         {
                             //背景色
-                            int ipz = Convert.ToInt16(sinput[9]);
-                            int ioz = Convert.ToInt16(sinput[10]);
-                            SolidBrush Myssb2 = new SolidBrush(Color.FromArgb((int)Convert.ToInt16(comborno), Color.White));
+                            int backw = Convert.ToInt16(sinput[9]);
+                            int backh = Convert.ToInt16(sinput[10]);
+                            SolidBrush Myssb2 = new SolidBrush(Color.FromArgb((int)Convert.ToInt16(alpha), Color.White));
                             g2.FillRectangle(Myssb2,
-                                          (float)Convert.ToInt16(usagi), (float)Convert.ToInt16(inu), (float)ipz * bai, (float)ioz * bai);
+                                          (float)Convert.ToInt16(left), (float)Convert.ToInt16(top), (float)backw * bai, (float)backh * bai);
                             Myssb2.Dispose();
                         }
                         switch (sitei)
                         {
                             case 0:
-                                g2.DrawString(month + "月", fontne, Brushes.Black, usagi, inu);
+                                g2.DrawString(month + "月", fontne, Brushes.Black, left, top);
                                 break;
                             case 1:
                                 if (Convert.ToInt16(month) < 10)
                                 {
-                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 3.2f), inu);
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, left + (w * 3.2f), top);
                                 }
                                 else
                                 {
-                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 3f), inu);
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, left + (w * 3f), top);
                                 }
                                 break;
                             case 2:
                                 if (Convert.ToInt16(month) < 10)
                                 {
-                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 6.2f), inu);
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, left + (w * 6.2f), top);
                                 }
                                 else
                                 {
-                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 5.9f), inu);
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, left + (w * 5.9f), top);
                                 }
                                 break;
                             case 3:
-                                g2.DrawString(month + "月", fontne, Brushes.Black, usagi, inu);
-                                g2.DrawString(year + " 年", fontne, Brushes.Black, usagi + (niti * 2.8f), inu);
+                                g2.DrawString(month + "月", fontne, Brushes.Black, left, top);
+                                g2.DrawString(year + " 年", fontne, Brushes.Black, left + (w * 2.8f), top);
                                 break;
                             case 4:
-                                g2.DrawString(year + " 年 " + month + "月", fontne, Brushes.Black, usagi + niti * 2.1f, inu);
+                                g2.DrawString(year + " 年 " + month + "月", fontne, Brushes.Black, left + w * 2.1f, top);
                                 break;
                             case 5:
-                                g2.DrawString(year + " 年", fontne, Brushes.Black, usagi + (niti * 2.8f), inu);
+                                g2.DrawString(year + " 年", fontne, Brushes.Black, left + (w * 2.8f), top);
                                 if (Convert.ToInt16(month) < 10)
                                 {
-                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 6.2f), inu);
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, left + (w * 6.2f), top);
                                 }
                                 else
                                 {
-                                    g2.DrawString(month + "月", fontne, Brushes.Black, usagi + (niti * 5.9f), inu);
+                                    g2.DrawString(month + "月", fontne, Brushes.Black, left + (w * 5.9f), top);
                                 }
                                 break;
                             default:
                                 break;
                         }
-                        g2.DrawString("Sun", fonthi, Brushes.Red, usagi, inu + hanan + iy);
-                        g2.DrawString("Mon", fonthi, Brushes.Black, (usagi + niti + jx), inu + hanan + iy);
-                        g2.DrawString("Tue", fonthi, Brushes.Black, (usagi + (niti * 2) + (jx * 2)), inu + hanan + iy);
-                        g2.DrawString("Wed", fonthi, Brushes.Black, (usagi + (niti * 3) + (jx * 3)), inu + hanan + iy);
-                        g2.DrawString("Thu", fonthi, Brushes.Black, (usagi + (niti * 4) + (jx * 4)), inu + hanan + iy);
-                        g2.DrawString("Fri", fonthi, Brushes.Black, (usagi + (niti * 5) + (jx * 5)), inu + hanan + iy);
-                        g2.DrawString("Sat", fonthi, Brushes.Blue, (usagi + (niti * 6) + (jx * 6)), inu + hanan + iy);
+                        g2.DrawString("Sun", fonthi, Brushes.Red, left, top + h + iy);
+                        g2.DrawString("Mon", fonthi, Brushes.Black, (left + w + jx), top + h + iy);
+                        g2.DrawString("Tue", fonthi, Brushes.Black, (left + (w * 2) + (jx * 2)), top + h + iy);
+                        g2.DrawString("Wed", fonthi, Brushes.Black, (left + (w * 3) + (jx * 3)), top + h + iy);
+                        g2.DrawString("Thu", fonthi, Brushes.Black, (left + (w * 4) + (jx * 4)), top + h + iy);
+                        g2.DrawString("Fri", fonthi, Brushes.Black, (left + (w * 5) + (jx * 5)), top + h + iy);
+                        g2.DrawString("Sat", fonthi, Brushes.Blue, (left + (w * 6) + (jx * 6)), top + h + iy);
                         int jj = 0;
-                        float yokka = (0);
-                        float tateyoko = (hanan * 1.7f) + (iy * 2f);//初期値
-                        for (int i7 = 0; i7 < syarec; i7++)
+                        float xx = (0);
+                        float yy = (h * 1.7f) + (iy * 2f);//初期値
+                        for (int i7 = 0; i7 < rows; i7++)
                         {
-                            for (int j = 0; j < 7; jj++, j++, yokka += (niti + jx))
+                            for (int j = 0; j < 7; jj++, j++, xx += (w + jx))
                             {
                                 if (jj == hiduke.Count) break;
-                                byte fst = 255;
-                                fst = shukujituhantei(year, month, hiduke[jj]);
+                                byte 祝日 = 255;
+                                祝日 = shukujituhantei(year, month, hiduke[jj]);
                                 if (checkBoxdesktop.Checked && todaysw)
                                 {
                                     String str;
@@ -184,233 +184,233 @@ namespace cp
                                     {
                                         SolidBrush Myssb = new SolidBrush(Color.FromArgb(97, Color.Magenta));
                                         g2.FillRectangle(Brushes.White,
-                                            usagi + (yokka - (jx) * 0.5f) + jx,
-                                            inu + (tateyoko - (jx) * 1.1f) + jx,
-                                            niti * 0.74f,
-                                            niti * 0.74f);
+                                            left + (xx - (jx) * 0.5f) + jx,
+                                            top + (yy - (jx) * 1.1f) + jx,
+                                            w * 0.74f,
+                                            w * 0.74f);
                                         g2.FillRectangle(Myssb,
-                                            usagi + (yokka - (jx) * 0.5f) + jx,
-                                            inu + (tateyoko - (jx) * 1.1f) + jx,
-                                            niti * 0.74f,
-                                            niti * 0.74f);
+                                            left + (xx - (jx) * 0.5f) + jx,
+                                            top + (yy - (jx) * 1.1f) + jx,
+                                            w * 0.74f,
+                                            w * 0.74f);
                                         Myssb.Dispose();
                                     }
                                 }
                                 if (j == 0)
                                 {   //日曜日
-                                    switch (fst)
+                                    switch (祝日)
                                     {
                                         case 0:
                                             g2.DrawString((hiduke[jj]), fontne, Brushes.Red,
-                                         usagi + yokka, inu + tateyoko);
+                                         left + xx, top + yy);
                                             break;
                                         case 1:
                                             g2.FillEllipse(Brushes.Lime,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 2:
                                             g2.FillEllipse(Brushes.Yellow,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 3:
                                             g2.FillEllipse(Brushes.Aqua,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 11:
                                             g2.FillEllipse(Brushes.Lime,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 12:
                                             g2.FillEllipse(Brushes.Yellow,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 13:
                                             g2.FillEllipse(Brushes.Aqua,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         default:
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                                 usagi + yokka, inu + tateyoko); break;
+                                                 left + xx, top + yy); break;
                                     }
                                 }
                                 if (j != 0 && j != 6)
                                 {//その他
-                                    switch (fst)
+                                    switch (祝日)
                                     {
                                         case 0:
                                             g2.FillEllipse(Brushes.Red,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Black,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 1:
                                             g2.FillEllipse(Brushes.Lime,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Black,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 2:
                                             g2.FillEllipse(Brushes.Yellow,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Black,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 3:
                                             g2.FillEllipse(Brushes.Aqua,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Black,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 11:
                                             g2.FillEllipse(Brushes.Lime,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 12:
                                             g2.FillEllipse(Brushes.Yellow,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 13:
                                             g2.FillEllipse(Brushes.Aqua,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         default:
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Black,
-                                             usagi + yokka, inu + tateyoko); break;
+                                             left + xx, top + yy); break;
                                     }
 
                                 }
                                 if (j == 6)
                                 {//土曜
-                                    switch (fst)
+                                    switch (祝日)
                                     {
                                         case 0:
                                             g2.FillEllipse(Brushes.Red,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 1:
                                             g2.FillEllipse(Brushes.Lime,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 2:
                                             g2.FillEllipse(Brushes.Yellow,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 3:
                                             g2.FillEllipse(Brushes.Aqua,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 11:
                                             g2.FillEllipse(Brushes.Lime,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 12:
                                             g2.FillEllipse(Brushes.Yellow,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         case 13:
                                             g2.FillEllipse(Brushes.Aqua,
-                                            usagi + yokka * 1.0048f + jx,
-                                            inu + tateyoko * 0.99f + jx,
-                                            niti * 0.6f,
-                                            niti * 0.6f);
+                                            left + xx * 1.0048f + jx,
+                                            top + yy * 0.99f + jx,
+                                            w * 0.6f,
+                                            w * 0.6f);
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Red,
-                                             usagi + yokka, inu + tateyoko);
+                                             left + xx, top + yy);
                                             break;
                                         default:
                                             g2.DrawString(hiduke[jj], fontne, Brushes.Blue,
-                                             usagi + yokka, inu + tateyoko); break;
+                                             left + xx, top + yy); break;
                                     }
                                 }
                             }
-                            tateyoko += (hanan + iy);
-                            yokka = (0);
+                            yy += (h + iy);
+                            xx = (0);
                         }
                         fonthi.Dispose();
                         fontne.Dispose();
