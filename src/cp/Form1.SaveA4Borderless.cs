@@ -82,27 +82,27 @@ namespace cp
 						list.AddRange(txt.Split(new char[] { ',' }));
 						// The characters at index 2 and 3 become the last two year digits; for
 						// example '2' and '5' give nen "2025" below.
-						string setuzoku = list[0].Substring(2, 1);
-						string setuni = list[0].Substring(3, 1);
-						string flnm = list[1];
-						string fltext = list[2];
-						float flsz = (float)Convert.ToDouble(list[3]);
-						float flx = (float)Convert.ToDouble(list[4]) * bai;
-						float fly = (float)Convert.ToDouble(list[5]) * bai;
-						int flrd = Convert.ToInt16(list[6]);
-						sakusei(setuzoku, setuni, flnm);//日付が作成され、配列へ格納される。
+						string c1 = list[0].Substring(2, 1);
+						string c2 = list[0].Substring(3, 1);
+						string c3 = list[1];
+						string font = list[2];
+						float fs = (float)Convert.ToDouble(list[3]);
+						float top = (float)Convert.ToDouble(list[4]) * bai;
+						float left = (float)Convert.ToDouble(list[5]) * bai;
+						int sitei = Convert.ToInt16(list[6]);
+						sakusei(c1, c2, c3);//日付が作成され、配列へ格納される。
 						// Row count is the ceiling of cells over seven: 31 cells give 4 with
 						// remainder 3, so 5 rows; 35 cells give exactly 5.
-						int gy2 = hiduke.Count / 7;
-						int gg = hiduke.Count % 7;
-						if (gg != 0)
+						int rows = hiduke.Count / 7;
+						int mod = hiduke.Count % 7;
+						if (mod != 0)
 						{
-							gy2++;
+							rows++;
 						}
-						string nen = "20" + setuzoku + setuni;
-						string tuki = flnm.Trim();
-						Font f1 = new Font(fltext, flsz * 2 / 3, FontStyle.Bold);
-						Font f2 = new Font(fltext, flsz, FontStyle.Bold);
+						string nen = "20" + c1 + c2;
+						string tuki = c3.Trim();
+						Font f1 = new Font(font, fs * 2 / 3, FontStyle.Bold);
+						Font f2 = new Font(font, fs, FontStyle.Bold);
 						// f10 is the column width and f11 the row height, both scaled by bai; the
 						// gap hujix is a tenth of the column width and is reused as the vertical
 						// gap hujiy.
@@ -112,85 +112,82 @@ namespace cp
 						float hujiy = f10 / 10;
 						// 256 marks "no backing": Color.FromArgb accepts only alpha 0–255, and the
 						// unchecked handler below stores 256 in tukihaikei.
-						int tm = Convert.ToInt16(list[11]);
-						if (tm != 256)
+						int alpha = Convert.ToInt16(list[11]);
+						if (alpha != 256)
 						{
-							int nz = Convert.ToInt16(list[9]);
-							int yk = Convert.ToInt16(list[10]);
-							SolidBrush ss = new SolidBrush(Color.FromArgb(Convert.ToInt16(tm), Color.White));
-							// Throughout the drawing fly is the horizontal coordinate and flx the
-							// vertical one, so the backing's x comes from field [5] and its y from
-							// field [4].
-							gp.FillRectangle(ss, Convert.ToInt16(fly), Convert.ToInt16(flx), nz * bai, yk * bai);
+							int backw = Convert.ToInt16(list[9]);
+							int backh = Convert.ToInt16(list[10]);
+							SolidBrush ss = new SolidBrush(Color.FromArgb(Convert.ToInt16(alpha), Color.White));
+							gp.FillRectangle(ss, Convert.ToInt16(left), Convert.ToInt16(top), backw * bai, backh * bai);
 							ss.Dispose();
 						}
 						// Layouts 0–5 mirror those in toumeido, offsetting the title text in
 						// multiples of the cell width; any other value draws no title.
-						switch (flrd)
+						switch (sitei)
 						{
 							case 0://月
-								gp.DrawString(tuki + "月", f2, Brushes.Black, fly, flx);
+								gp.DrawString(tuki + "月", f2, Brushes.Black, left, top);
 								break;
 							case 1://日付+月
 								if (Convert.ToInt16(tuki) < 10)
 								{
-									gp.DrawString(tuki + "月", f2, Brushes.Black, fly + f10 * 3.2f, flx);
+									gp.DrawString(tuki + "月", f2, Brushes.Black, left + f10 * 3.2f, top);
 								}
 								else
 								{
-									gp.DrawString(tuki + "月", f2, Brushes.Black, fly + f10 * 3f, flx);
+									gp.DrawString(tuki + "月", f2, Brushes.Black, left + f10 * 3f, top);
 								}
 								break;
 							case 2://曜日+月
 								if (Convert.ToInt16(tuki) < 10)
 								{
-									gp.DrawString(tuki + "月", f2, Brushes.Black, fly + f10 * 6.2f, flx);
+									gp.DrawString(tuki + "月", f2, Brushes.Black, left + f10 * 6.2f, top);
 								}
 								else
 								{
-									gp.DrawString(tuki + "月", f2, Brushes.Black, fly + f10 * 5.9f, flx);
+									gp.DrawString(tuki + "月", f2, Brushes.Black, left + f10 * 5.9f, top);
 								}
 								break;
 							case 3://月+日付
-								gp.DrawString(tuki + "月", f2, Brushes.Black, fly, flx);
-								gp.DrawString(nen + " 年", f2, Brushes.Black, fly + f10 * 2.8f, flx);
+								gp.DrawString(tuki + "月", f2, Brushes.Black, left, top);
+								gp.DrawString(nen + " 年", f2, Brushes.Black, left + f10 * 2.8f, top);
 								break;
 							case 4://日付+月
-								gp.DrawString(nen + " 年 " + tuki + "月", f2, Brushes.Black, fly + f10 * 2.1f, flx);
+								gp.DrawString(nen + " 年 " + tuki + "月", f2, Brushes.Black, left + f10 * 2.1f, top);
 								break;
 							case 5://日付+月
-								gp.DrawString(nen + " 年", f2, Brushes.Black, fly + f10 * 2.8f, flx);
+								gp.DrawString(nen + " 年", f2, Brushes.Black, left + f10 * 2.8f, top);
 								if (Convert.ToInt16(tuki) < 10)
 								{
-									gp.DrawString(tuki + "月", f2, Brushes.Black, fly + f10 * 6.2f, flx);
+									gp.DrawString(tuki + "月", f2, Brushes.Black, left + f10 * 6.2f, top);
 								}
 								else
 								{
-									gp.DrawString(tuki + "月", f2, Brushes.Black, fly + f10 * 5.9f, flx);
+									gp.DrawString(tuki + "月", f2, Brushes.Black, left + f10 * 5.9f, top);
 								}
 								break;
 						}
 						// The weekday header sits one row plus a gap below the title, with column
-						// g at g * (f10 + hujix); with f10 = 20 and hujix = 2, "Wed" starts 66
-						// units right of fly.
-						gp.DrawString("Sun", f1, Brushes.Red, fly, flx + f11 + hujiy);
-						gp.DrawString("Mon", f1, Brushes.Black, fly + f10 + hujix, flx + f11 + hujiy);
-						gp.DrawString("Tue", f1, Brushes.Black, fly + f10 * 2 + hujix * 2, flx + f11 + hujiy);
-						gp.DrawString("Wed", f1, Brushes.Black, fly + f10 * 3 + hujix * 3, flx + f11 + hujiy);
-						gp.DrawString("Thu", f1, Brushes.Black, fly + f10 * 4 + hujix * 4, flx + f11 + hujiy);
-						gp.DrawString("Fri", f1, Brushes.Black, fly + f10 * 5 + hujix * 5, flx + f11 + hujiy);
-						gp.DrawString("Sat", f1, Brushes.Blue, fly + f10 * 6 + hujix * 6, flx + f11 + hujiy);
+						// k at k * (f10 + hujix); with f10 = 20 and hujix = 2, "Wed" starts 66
+						// units right of left.
+						gp.DrawString("Sun", f1, Brushes.Red, left, top + f11 + hujiy);
+						gp.DrawString("Mon", f1, Brushes.Black, left + f10 + hujix, top + f11 + hujiy);
+						gp.DrawString("Tue", f1, Brushes.Black, left + f10 * 2 + hujix * 2, top + f11 + hujiy);
+						gp.DrawString("Wed", f1, Brushes.Black, left + f10 * 3 + hujix * 3, top + f11 + hujiy);
+						gp.DrawString("Thu", f1, Brushes.Black, left + f10 * 4 + hujix * 4, top + f11 + hujiy);
+						gp.DrawString("Fri", f1, Brushes.Black, left + f10 * 5 + hujix * 5, top + f11 + hujiy);
+						gp.DrawString("Sat", f1, Brushes.Blue, left + f10 * 6 + hujix * 6, top + f11 + hujiy);
 						int num = 0;
 						float gx2 = 0;
 						// With f11 = 15 and hujiy = 2, the first date row is 15 * 1.7 + 4 = 29.5
 						// below the title, and each later row adds 17.
 						float gy3 = f11 * 1.7f + hujiy * 2;
-						for (int j = 0; j < gy2; j++)
+						for (int j = 0; j < rows; j++)
 						{
 							// num runs on across rows while gx2 advances per column; the break
 							// fires once every cell in hiduke is drawn, ending the last partial
 							// row early.
-							for (int g = 0; g < 7; num++, gx2 += f10 + hujix, g++)
+							for (int k = 0; k < 7; num++, gx2 += f10 + hujix, k++)
 							{
 								if (num == hiduke.Count)
 								{
@@ -216,125 +213,125 @@ namespace cp
 										// looks the same over any background; with hujix = 2 the
 										// square shifts 1 unit right and 0.2 up from the cell
 										// origin, with side 0.74 * f10.
-										gp.FillRectangle(Brushes.White, fly + gx2 - hujix * 0.5f + hujix, flx + gy3 - hujix * 1.1f + hujix, f10 * 0.74f, f10 * 0.74f);
-										gp.FillRectangle(sb2, fly + gx2 - hujix * 0.5f + hujix, flx + gy3 - hujix * 1.1f + hujix, f10 * 0.74f, f10 * 0.74f);
+										gp.FillRectangle(Brushes.White, left + gx2 - hujix * 0.5f + hujix, top + gy3 - hujix * 1.1f + hujix, f10 * 0.74f, f10 * 0.74f);
+										gp.FillRectangle(sb2, left + gx2 - hujix * 0.5f + hujix, top + gy3 - hujix * 1.1f + hujix, f10 * 0.74f, f10 * 0.74f);
 										sb2.Dispose();
 									}
 								}
 								// Column 0 keeps red text for every code; unlike the other
 								// columns, code 0 draws no circle here.
-								if (g == 0)
+								if (k == 0)
 								{
 									switch (祝日)
 									{
 										case 0:
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 1:
-											gp.FillEllipse(Brushes.Lime, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Lime, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 2:
-											gp.FillEllipse(Brushes.Yellow, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Yellow, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 3:
-											gp.FillEllipse(Brushes.Aqua, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Aqua, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 11:
-											gp.FillEllipse(Brushes.Lime, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Lime, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 12:
-											gp.FillEllipse(Brushes.Yellow, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Yellow, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 13:
-											gp.FillEllipse(Brushes.Aqua, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Aqua, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										default:
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 									}
 								}
 								// Middle columns draw black text for codes 0–3 and red text for
 								// 11–13, each code with its own circle colour.
-								if (g != 0 & g != 6)
+								if (k != 0 & k != 6)
 								{
 									switch (祝日)
 									{
 										case 0:
-											gp.FillEllipse(Brushes.Red, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Black, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Red, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Black, left + gx2, top + gy3);
 											break;
 										case 1:
-											gp.FillEllipse(Brushes.Lime, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Black, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Lime, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Black, left + gx2, top + gy3);
 											break;
 										case 2:
-											gp.FillEllipse(Brushes.Yellow, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Black, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Yellow, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Black, left + gx2, top + gy3);
 											break;
 										case 3:
-											gp.FillEllipse(Brushes.Aqua, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Black, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Aqua, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Black, left + gx2, top + gy3);
 											break;
 										case 11:
-											gp.FillEllipse(Brushes.Lime, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Lime, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 12:
-											gp.FillEllipse(Brushes.Yellow, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Yellow, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 13:
-											gp.FillEllipse(Brushes.Aqua, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Aqua, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										default:
-											gp.DrawString(hiduke[num], f2, Brushes.Black, fly + gx2, flx + gy3);
+											gp.DrawString(hiduke[num], f2, Brushes.Black, left + gx2, top + gy3);
 											break;
 									}
 								}
 
 								// The last column draws blue text except for codes 11–13, which
 								// turn red as in the other columns.
-								if (g == 6)
+								if (k == 6)
 								{
 									switch (祝日)
 									{
 										case 0:
-											gp.FillEllipse(Brushes.Red, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Blue, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Red, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Blue, left + gx2, top + gy3);
 											break;
 										case 1:
-											gp.FillEllipse(Brushes.Lime, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Blue, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Lime, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Blue, left + gx2, top + gy3);
 											break;
 										case 2:
-											gp.FillEllipse(Brushes.Yellow, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Blue, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Yellow, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Blue, left + gx2, top + gy3);
 											break;
 										case 3:
-											gp.FillEllipse(Brushes.Aqua, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Blue, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Aqua, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Blue, left + gx2, top + gy3);
 											break;
 										case 11:
-											gp.FillEllipse(Brushes.Lime, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Lime, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 12:
-											gp.FillEllipse(Brushes.Yellow, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Yellow, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										case 13:
-											gp.FillEllipse(Brushes.Aqua, fly + gx2 * 1.0048f + hujix, flx + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
-											gp.DrawString(hiduke[num], f2, Brushes.Red, fly + gx2, flx + gy3);
+											gp.FillEllipse(Brushes.Aqua, left + gx2 * 1.0048f + hujix, top + gy3 * 0.99f + hujix, f10 * 0.6f, f10 * 0.6f);
+											gp.DrawString(hiduke[num], f2, Brushes.Red, left + gx2, top + gy3);
 											break;
 										default:
-											gp.DrawString(hiduke[num], f2, Brushes.Blue, fly + gx2, flx + gy3);
+											gp.DrawString(hiduke[num], f2, Brushes.Blue, left + gx2, top + gy3);
 											break;
 									}
 								}
@@ -481,21 +478,21 @@ namespace cp
 			SolidBrush sb = new SolidBrush(Color.FromArgb(Convert.ToInt16(tukihaikei), Color.White));
 			f.FillRectangle(sb, psl, pst,psw,psh);
 			sb.Dispose();
-			string fltext2 = comboBoxfont.Text;
-			float flsz2 = (float)trackBar2.Value;
+			string font = comboBoxfont.Text;
+			float fs = (float)trackBar2.Value;
 			sakusei(comboBox1.Text, comboBox2.Text, comboBox3.Text);
-			int gy2 = hiduke.Count / 7;
-			int gg = hiduke.Count % 7;
-			if (gg != 0)
+			int rows = hiduke.Count / 7;
+			int mod = hiduke.Count % 7;
+			if (mod != 0)
 			{
-				gy2++;
+				rows++;
 			}
 			string nen = "20" + comboBox1.Text + comboBox2.Text;
 			string tuki = comboBox3.Text.Trim();
 			// The track bar size is divided by 1.89 for the preview font, and weekday names use
 			// two thirds of that size.
-			Font f1 = new Font(fltext2, flsz2 / 1.89f * 2 / 3, FontStyle.Bold);
-			Font f2 = new Font(fltext2, flsz2 / 1.89f, FontStyle.Bold);
+			Font f1 = new Font(font, fs / 1.89f * 2 / 3, FontStyle.Bold);
+			Font f2 = new Font(font, fs / 1.89f, FontStyle.Bold);
 			// The width of "88" sets the column width and its height the row height, so two-digit
 			// days fit each cell in the chosen font.
 			SizeF actualSize2 = TextRenderer.MeasureText(f, "88", f2);
@@ -562,9 +559,9 @@ namespace cp
 			// Row spacing matches a42: the first date row starts at 1.7 row heights plus two gaps
 			// below psl, pst.
 			float gy3 = f11 * 1.7f + hujiy * 2;
-			for (int j = 0; j < gy2; j++)
+			for (int j = 0; j < rows; j++)
 			{
-				for (int g = 0; g < 7; num++, gx2 += f10 + hujix, g++)
+				for (int k = 0; k < 7; num++, gx2 += f10 + hujix, k++)
 				{
 					if (num == hiduke.Count)
 					{
@@ -572,7 +569,7 @@ namespace cp
 					}
 					byte 祝日 = 255;
 					祝日 = shukujituhantei(nen, tuki, hiduke[num]);
-					if (g == 0)
+					if (k == 0)
 					{
 						switch (祝日)
 						{
@@ -608,7 +605,7 @@ namespace cp
 								break;
 						}
 					}
-					if (g != 0 & g != 6)
+					if (k != 0 & k != 6)
 					{
 						switch (祝日)
 						{
@@ -646,7 +643,7 @@ namespace cp
 						}
 					}
 
-					if (g == 6)
+					if (k == 6)
 					{
 						switch (祝日)
 						{
