@@ -128,12 +128,12 @@ namespace cp
 					{
 						break;
 					}
-					byte tt=255;
-					tt=shukujituhantei(nen,tsuki,hiduke[count]);
+					byte 祝日=255;
+					祝日=shukujituhantei(nen,tsuki,hiduke[count]);
 					//日曜
 					if(x2==0)
 					{
-						switch(tt){
+						switch(祝日){
 							case 0:
 								g.DrawString(hiduke[count],ftxt,Brushes.Red,ww,hh);
 								break;
@@ -169,7 +169,7 @@ namespace cp
 					//平日
 					if(x2!=0 && x2!=6)
 					{
-						switch(tt){
+						switch(祝日){
 							case 0:
 								g.FillEllipse(Brushes.Red,ww*1.0048f+rw,hh*0.99f+rw,w*0.6f,w*0.6f);
 								g.DrawString(hiduke[count],ftxt,Brushes.Black,ww,hh);
@@ -206,7 +206,7 @@ namespace cp
 					//土曜
 					if(x2==6)
 					{
-						switch(tt){
+						switch(祝日){
 							case 0:
 								g.FillEllipse(Brushes.Red,ww*1.0048f+rw,hh*0.99f+rw,w*0.6f,w*0.6f);
 					            g.DrawString(hiduke[count],ftxt,Brushes.Blue,ww,hh);
@@ -463,8 +463,8 @@ namespace cp
 						{
 							break;
 						}
-						byte tt=255;
-						tt=shukujituhantei(nen,tsuki2,hiduke[count]);
+						byte 祝日=255;
+						祝日=shukujituhantei(nen,tsuki2,hiduke[count]);
 						if(checkBoxdesktop.Checked & todaysw)
 						{
 							string dt=Convert.ToString(System.DateTime.Today).Substring(0,10);
@@ -479,7 +479,7 @@ namespace cp
 						//日曜
 						if(x2==0)
 						{
-							switch(tt){
+							switch(祝日){
 								case 0:
 									g.DrawString(hiduke[count],ftxt,Brushes.Red,gleft+ttt,gtop+yyy);
 									break;
@@ -516,7 +516,7 @@ namespace cp
 						//平日
 						if(x2!=0 && x2!=6)
 						{
-							switch(tt){
+							switch(祝日){
 								case 0:
 									g.FillEllipse(Brushes.Red,gleft+ttt*1.0048f+rw,gtop+yyy*0.99f+rw,w*0.6f,w*0.6f);
 									g.DrawString(hiduke[count],ftxt,Brushes.Black,gleft+ttt,gtop+yyy);
@@ -553,7 +553,7 @@ namespace cp
 						//土曜
 						if(x2==6)
 						{
-							switch(tt){
+							switch(祝日){
 								case 0:
 									g.FillEllipse(Brushes.Red,gleft+ttt*1.0048f+rw,gtop+yyy*0.99f+rw,w*0.6f,w*0.6f);
 						            g.DrawString(hiduke[count],ftxt,Brushes.Blue,gleft+ttt,gtop+yyy);

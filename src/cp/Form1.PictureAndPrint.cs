@@ -63,13 +63,13 @@ namespace cp
         }
         private void calset()
         {
-            string hikaku;
+            string nen;
             string c1;
             string c2;
             DateTime today = System.DateTime.Now;
-            hikaku = Convert.ToString(today.Year);
-            c1 = hikaku.Substring(2, 1);
-            c2 = hikaku.Substring(3, 1);
+            nen = Convert.ToString(today.Year);
+            c1 = nen.Substring(2, 1);
+            c2 = nen.Substring(3, 1);
             comboBox1.Text = c1;
             comboBox2.Text = c2;
             int tuki = Convert.ToInt16(System.DateTime.Now.Month);
@@ -209,9 +209,9 @@ namespace cp
                 {
                     hg++;
                 }
-                string hikaku;
+                string nen;
                 string c3p;
-                hikaku = "20" + c1 + c2;
+                nen = "20" + c1 + c2;
                 c3p = c3.Trim();
                 Bitmap bbb = new Bitmap(pictureBox1.Width, pictureBox1.Height);
                 if (pictureBox1.Image != null)
@@ -272,13 +272,13 @@ namespace cp
                         break;
                     case 3:
                         e.Graphics.DrawString(c3p + "月", f2, Brushes.Black, l, t);
-                        e.Graphics.DrawString(hikaku + " 年", f2, Brushes.Black, l + dx * 2.8f, t);
+                        e.Graphics.DrawString(nen + " 年", f2, Brushes.Black, l + dx * 2.8f, t);
                         break;
                     case 4:
-                        e.Graphics.DrawString(hikaku + " 年 " + c3p + "月", f2, Brushes.Black, l + dx * 2.1f, t);
+                        e.Graphics.DrawString(nen + " 年 " + c3p + "月", f2, Brushes.Black, l + dx * 2.1f, t);
                         break;
                     case 5:
-                        e.Graphics.DrawString(hikaku + " 年", f2, Brushes.Black, l + dx * 2.8f, t);
+                        e.Graphics.DrawString(nen + " 年", f2, Brushes.Black, l + dx * 2.8f, t);
                         if (Convert.ToInt16(c3p) < 10)
                         {
                             e.Graphics.DrawString(c3p + "月", f2, Brushes.Black, l + dx * 6.2f, t);
@@ -307,11 +307,11 @@ namespace cp
                         {
                             break;
                         }
-                        int nikuken = 255;
-                        nikuken = shukujituhantei(hikaku, c3p, hiduke[i]);
+                        int 祝日 = 255;
+                        祝日 = shukujituhantei(nen, c3p, hiduke[i]);
                         if (k == 0)
                         {
-                            switch (nikuken)
+                            switch (祝日)
                             {
                                 case 0:
                                     e.Graphics.DrawString(hiduke[i], f2, Brushes.Red, l + xx, t + yy);
@@ -348,7 +348,7 @@ namespace cp
                         }
                         if ((k != 0) & (k != 6))
                         {
-                            switch (nikuken)
+                            switch (祝日)
                             {
                                 case 0:
                                     e.Graphics.FillEllipse(Brushes.Red, l + xx *1.0048f+ dx6, t + yy *0.99f+ dx6, dx * 0.6f, dx * 0.6f);//仏
@@ -385,7 +385,7 @@ namespace cp
                         }
                         if (k == 6)
                         {
-                            switch (nikuken)
+                            switch (祝日)
                             {
                                 case 0:
                                     e.Graphics.FillEllipse(Brushes.Red, l + xx * 1.0048f + dx6, t + yy * 0.99f + dx6, dx * 0.6f, dx * 0.6f);//仏
