@@ -152,10 +152,10 @@ namespace cp
             }
             bairitu = (float)h / (float)594;
 
-            float kakusin1 = (float)(Convert.ToDouble(dtc.Width) / Convert.ToDouble(dtc.Height));
+            float hiritu = (float)(Convert.ToDouble(dtc.Width) / Convert.ToDouble(dtc.Height));
 
             this.Height = h;
-            this.Width = (Convert.ToInt16(h * kakusin1));
+            this.Width = (Convert.ToInt16(h * hiritu));
             // dtc is drawn once into a bitmap of the new size, so the picture box shows it already
             // scaled.
             Bitmap rs = new Bitmap(this.Width, this.Height);
@@ -273,11 +273,11 @@ namespace cp
             {
                 float hlv = (float)(Convert.ToDouble(dtc.Height) / Convert.ToDouble(dtc.Width));
 
-                int kab = Math.Abs(e.Y - y);
-                int yok = Math.Abs(e.X - x);
+                int tate = Math.Abs(e.Y - y);
+                int yoko = Math.Abs(e.X - x);
 
                 //被っている部分が多い方に伸ばす
-                if (kab > yok)
+                if (tate > yoko)
                 {
                     int hei = this.Height;//現在の表示する高さをintに入れる
                     hei += e.Y - y;//現在のY座標からY座標の移動分を足し合計を入れる
@@ -485,8 +485,8 @@ namespace cp
             //位置や設定をファイルに登録する処理
             string hyojijoutop = Convert.ToString(this.Top);//表示位置の一番上
             string hyojijoutoleft = Convert.ToString(this.Left);//左
-            string hyojijou16renkeiwid = Convert.ToString(this.Width);//幅
-            string hyojijou16renkeihei = Convert.ToString(this.Height);//高さ
+            string hyojijouwid = Convert.ToString(this.Width);//幅
+            string hyojijouhei = Convert.ToString(this.Height);//高さ
             string koteikakunin = "";
             string kiesw = "";
 
@@ -511,8 +511,8 @@ namespace cp
             // Six comma-separated fields, top, left, width, height, pinned flag and fade flag,
             // e.g. "100,200,210,297,0,1"; FileMode.Create replaces the old content, and
             // dtcyomidasi reads the fields back in this order.
-            ndtstr1 = hyojijoutop + "," + hyojijoutoleft + "," + hyojijou16renkeiwid + ","
-                + hyojijou16renkeihei + "," + koteikakunin + "," + kiesw;
+            ndtstr1 = hyojijoutop + "," + hyojijoutoleft + "," + hyojijouwid + ","
+                + hyojijouhei + "," + koteikakunin + "," + kiesw;
 
             StreamWriter sw = new StreamWriter(new FileStream("dtcdat.hcd", FileMode.Create));//新しく登録するファイル作成
             sw.Write(ndtstr1);
