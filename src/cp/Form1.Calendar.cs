@@ -16,8 +16,6 @@ namespace cp
 				b=(Bitmap)cgazou;
 			}
 			
-			Graphics g = Graphics.FromImage(b);
-			g.Dispose();
 			pictureBox1.Image=b;
 			henshuutyuu=false;
 			panel1.Top+=30;
@@ -44,8 +42,8 @@ namespace cp
 			Graphics g=panel1.CreateGraphics();
             g.TextRenderingHint=System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
             
-            Font stxt=new Font(comboBoxfont.Text,(float)trackBar2.Value/bai*2/3,FontStyle.Bold);
-            Font ftxt=new Font(comboBoxfont.Text,(float)trackBar2.Value/bai,FontStyle.Bold);
+            Font stxt=new Font(comboBoxfont.Text,trackBar2.Value/bai*2/3,FontStyle.Bold);
+            Font ftxt=new Font(comboBoxfont.Text,trackBar2.Value/bai,FontStyle.Bold);
             Size sz=TextRenderer.MeasureText(g,"88",ftxt);
             
             float w=sz.Width;
@@ -55,11 +53,8 @@ namespace cp
             mojiw=System.Convert.ToString(w);
             mojih=System.Convert.ToString(h);
             
-            float x=0;
-            float y=0;
-            
-            x=w*7+(rw*6);
-            y=h*(k+2)+(rh*k);
+            float x=w*7+(rw*6);
+            float y=h*(k+2)+(rh*k);
             
             panel1.Width=System.Convert.ToInt16(x);
             panel1.Height=System.Convert.ToInt16(y);
@@ -128,8 +123,7 @@ namespace cp
 					{
 						break;
 					}
-					byte 祝日=255;
-					祝日=shukujituhantei(nen,tsuki,hiduke[count]);
+					byte 祝日=shukujituhantei(nen,tsuki,hiduke[count]);
 					//日曜
 					if(x2==0)
 					{
@@ -402,7 +396,7 @@ namespace cp
 	            {
 	            	int tryw=System.Convert.ToInt16(lis[9]);
 	            	int tryh=System.Convert.ToInt16(lis[10]);
-		            SolidBrush myBrush = new SolidBrush(Color.FromArgb(System.Convert.ToInt16(tukih),Color.White));
+		            SolidBrush myBrush = new SolidBrush(Color.FromArgb(tukih,Color.White));
 		            g.FillRectangle(myBrush,System.Convert.ToInt16(gleft),System.Convert.ToInt16(gtop),tryw,tryh);
 		            myBrush.Dispose();
 	            }
@@ -463,8 +457,7 @@ namespace cp
 						{
 							break;
 						}
-						byte 祝日=255;
-						祝日=shukujituhantei(nen,tsuki2,hiduke[count]);
+						byte 祝日=shukujituhantei(nen,tsuki2,hiduke[count]);
 						if(checkBoxdesktop.Checked & todaysw)
 						{
 							string dt=Convert.ToString(System.DateTime.Today).Substring(0,10);

@@ -168,8 +168,7 @@ namespace cp
             {
                 ts = "0";
             }
-            string s="";
-            s = t + ';' + x + ';' + y + ';' + k + ';' + fn + ';' + ls + ';'+g+';'+tm+';'+ts;
+            string s = t + ';' + x + ';' + y + ';' + k + ';' + fn + ';' + ls + ';'+g+';'+tm+';'+ts;
             // FileMode.Create replaces any earlier file.
             StreamWriter sw = new StreamWriter(new FileStream("cpbakdat.hcd", FileMode.Create));
             sw.Write(s);

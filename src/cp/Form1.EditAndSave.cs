@@ -135,7 +135,7 @@ namespace cp {
                 b.Dispose();
                 gra.Dispose();
 
-                pictureBox1.Image = (Image)graset((Bitmap)haikei.Clone(), 420, 594, true);
+                pictureBox1.Image = graset((Bitmap)haikei.Clone(), 420, 594, true);
             }
             var mimage = new Bitmap(pictureBox1.Width, pictureBox1.Height);
             var gr = Graphics.FromImage(mimage);
@@ -335,12 +335,9 @@ namespace cp {
         }
 
         private bool kensa(string s) {
-            var ext = "";
             var b = false;
-            var x = 0;
-            x = s.LastIndexOf(".") + 1;
-            ext = s.Substring(x);
-            ext = ext.ToLower();
+            var x = s.LastIndexOf(".") + 1;
+            var ext = s.Substring(x).ToLower();
             switch (ext) {
                 case "jpg":
                     b = true;

@@ -72,7 +72,7 @@ namespace cp
             c2 = nen.Substring(3, 1);
             comboBox1.Text = c1;
             comboBox2.Text = c2;
-            int tuki = Convert.ToInt16(System.DateTime.Now.Month);
+            int tuki = System.DateTime.Now.Month;
                 switch (tuki)
                 {
                     default:
@@ -184,10 +184,8 @@ namespace cp
         }
         private void pd_PrintPage(object sender, PrintPageEventArgs e)
         {
-            float x = 0;
-            float y = 0;
-            x = printRect.X;
-            y = printRect.Y;
+            float x = printRect.X;
+            float y = printRect.Y;
             e.Graphics.DrawImage(haikeiprint, x, y, printRect, GraphicsUnit.Pixel);
             for (int n = 0; n < listBox1.Items.Count; n++)
             {
@@ -237,7 +235,7 @@ namespace cp
                 {
                     int cewx = Convert.ToInt16(kako[9]);
                     int cewy = Convert.ToInt16(kako[10]);
-                    SolidBrush sb = new SolidBrush(Color.FromArgb(Convert.ToInt16(cew), Color.White));
+                    SolidBrush sb = new SolidBrush(Color.FromArgb(cew, Color.White));
                     e.Graphics.FillRectangle(sb, Convert.ToInt16(l), Convert.ToInt16(t), cewx * bai, cewy * bai);
                     sb.Dispose();
                 }
@@ -307,8 +305,7 @@ namespace cp
                         {
                             break;
                         }
-                        int 祝日 = 255;
-                        祝日 = shukujituhantei(nen, c3p, hiduke[i]);
+                        int 祝日 = shukujituhantei(nen, c3p, hiduke[i]);
                         if (k == 0)
                         {
                             switch (祝日)
@@ -484,8 +481,8 @@ namespace cp
             imgRect.Height = Convert.ToInt16(scale2);
             if (b)
             {
-                imgw = (float)Convert.ToDouble(scale1);
-                imgh = (float)Convert.ToDouble(scale2);
+                imgw = scale1;
+                imgh = scale2;
             }
             g.Dispose();
             return bbb;
@@ -613,7 +610,7 @@ namespace cp
         }
         private void kakudaishukushou()
         {
-            ratio = (float)Convert.ToDouble(trackBar1.Value) / 100;
+            ratio = trackBar1.Value / 100f;
             label2.Text = Convert.ToString(trackBar1.Value);
             if (haikei != null)
             {

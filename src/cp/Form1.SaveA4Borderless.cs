@@ -60,15 +60,12 @@ namespace cp
 					haikeiprint = new Bitmap(Convert.ToInt16(210 * 3.78), Convert.ToInt16(297 * 3.78));
 					Graphics gp = Graphics.FromImage(haikeiprint);
 					gp.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
-					gp.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
 					gp.FillRectangle(new SolidBrush(Color.White), 0, 0, 210 * 3.78f, 297 * 3.78f);
 					// The background is offset by 57 pixels on both axes and scaled by bai;
 					// ratio scales only its size, not its position.
 					gp.DrawImage(haikei, imgRect.X * bai + 57f, imgRect.Y * bai + 57f, imgw * bai * ratio, imgh * bai * ratio);
-					float gx = 0;
-					float gy = 0;
-					gx = printRect.X;
-					gy = printRect.Y;
+					float gx = printRect.X;
+					float gy = printRect.Y;
 					gp.DrawImage(haikeiprint, gx, gy, printRect, GraphicsUnit.Pixel);
 					// Each item is a record: [0] must have at least four characters, [1] month,
 					// [2] font family, [3] size, [4] vertical and [5] horizontal position, [6]
@@ -117,7 +114,7 @@ namespace cp
 						{
 							int backw = Convert.ToInt16(list[9]);
 							int backh = Convert.ToInt16(list[10]);
-							SolidBrush ss = new SolidBrush(Color.FromArgb(Convert.ToInt16(alpha), Color.White));
+							SolidBrush ss = new SolidBrush(Color.FromArgb(alpha, Color.White));
 							gp.FillRectangle(ss, Convert.ToInt16(left), Convert.ToInt16(top), backw * bai, backh * bai);
 							ss.Dispose();
 						}
@@ -193,10 +190,9 @@ namespace cp
 								{
 									break;
 								}
-								byte 祝日 = 255;
 								// The returned code picks the circle colour and the text colour in
 								// the three column switches below.
-								祝日 = shukujituhantei(nen, tuki, hiduke[num]);
+								byte 祝日 = shukujituhantei(nen, tuki, hiduke[num]);
 								// The today marker is drawn only when checkBoxdesktop is checked
 								// and todaysw is set, and before the number so the digits stay on
 								// top.
@@ -379,8 +375,8 @@ namespace cp
 				pictureBox1.Left = 0;
 				// 420 × 594 is the bordered 360 × 534 plus 30 on every side, so the box grows to
 				// cover the margin it loses by moving from (30,30) to (0,0).
-				pictureBox1.Width = Convert.ToInt16 (210 * 2);
-				pictureBox1.Height = Convert.ToInt16(297 * 2);
+				pictureBox1.Width = 210 * 2;
+				pictureBox1.Height = 297 * 2;
 				radioButton1.Enabled = false;
 				radioButton3.Enabled = false;
 				radioButton2.Enabled = true;
@@ -389,9 +385,9 @@ namespace cp
 				{
 					radioButton2.Text = "そのままで縁なし" + '\n' + "(全体を保存)";
 				}
-				Bitmap a = new Bitmap(Convert.ToInt16(210 * 2), Convert.ToInt16(297 * 2));
+				Bitmap a = new Bitmap(210 * 2, 297 * 2);
 				Graphics f = Graphics.FromImage(a);
-				f.FillRectangle(new SolidBrush(System.Drawing.Color.White), 0, 0,Convert.ToInt16(210*2), Convert.ToInt16(297*2));
+				f.FillRectangle(new SolidBrush(System.Drawing.Color.White), 0, 0, 210 * 2, 297 * 2);
 				// Shifting imgRect by 30 keeps the background at the same spot on the page after
 				// the box moves to the origin; the else branch and a42 undo exactly this shift.
 				imgRect.X += 30;
@@ -479,7 +475,7 @@ namespace cp
 			f.FillRectangle(sb, psl, pst,psw,psh);
 			sb.Dispose();
 			string font = comboBoxfont.Text;
-			float fs = (float)trackBar2.Value;
+			float fs = trackBar2.Value;
 			sakusei(comboBox1.Text, comboBox2.Text, comboBox3.Text);
 			int rows = hiduke.Count / 7;
 			int mod = hiduke.Count % 7;
@@ -567,8 +563,7 @@ namespace cp
 					{
 						break;
 					}
-					byte 祝日 = 255;
-					祝日 = shukujituhantei(nen, tuki, hiduke[num]);
+					byte 祝日 = shukujituhantei(nen, tuki, hiduke[num]);
 					if (k == 0)
 					{
 						switch (祝日)

@@ -26,7 +26,7 @@ namespace cp
                     string path = saveFileDialog1.FileName;
 
                     //Bitmapオブジェクトの作成 A4サイズ
-                    Bitmap t = new Bitmap((int)Convert.ToInt16(793.8f), (int)Convert.ToInt16(1122.66f));
+                    Bitmap t = new Bitmap(Convert.ToInt16(793.8f), Convert.ToInt16(1122.66f));
                     Graphics g1 = Graphics.FromImage(t);  //Bitmapオブジェクトを関連付ける
                     g1.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
                     g1.DrawImage(
@@ -38,8 +38,8 @@ namespace cp
 
                     printRect.X = Convert.ToInt16(imgRect.X * bai) + 57;
                     printRect.Y = Convert.ToInt16(imgRect.Y * bai) + 57;
-                    printRect.Width  = (int)(Convert.ToInt16((int)imgRect.Width * bai));
-                    printRect.Height = (int)(Convert.ToInt16((int)imgRect.Height * bai));
+                    printRect.Width  = Convert.ToInt16(imgRect.Width * bai);
+                    printRect.Height = Convert.ToInt16(imgRect.Height * bai);
                     if (printRect.X < 57)
                         printRect.X = 57;
                     if (printRect.Y < 57)
@@ -49,12 +49,10 @@ namespace cp
                     if (printRect.Y + printRect.Height > 1066)
                         printRect.Height = 1066 - printRect.Y;
 
-                    float printRectX = 0;
-                    float printRectY = 0;
-                    printRectX = printRect.X;
-                    printRectY = printRect.Y;
+                    float printRectX = printRect.X;
+                    float printRectY = printRect.Y;
                     //Bitmap
-                    haikeiprint = new Bitmap((int)Convert.ToInt16(793.8f), (int)Convert.ToInt16(1122.66f));
+                    haikeiprint = new Bitmap(Convert.ToInt16(793.8f), Convert.ToInt16(1122.66f));
                     Graphics g2 = Graphics.FromImage(haikeiprint);  //Bitmapオブジェクトを関連付ける
                     g2.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
                     g2.FillRectangle(
@@ -89,7 +87,7 @@ namespace cp
                         }
                         string year = "20" + syy + smm;
                         string month = smonth.Trim();
-                        Font fonthi = new Font(sfontname, (float)(fontsize * 2f / 3f), FontStyle.Bold);
+                        Font fonthi = new Font(sfontname, fontsize * 2f / 3f, FontStyle.Bold);
                         Font fontne = new Font(sfontname, fontsize, FontStyle.Bold);
                         float w = (float)Convert.ToDouble(sinput[7]) * bai;
                         float h = (float)Convert.ToDouble(sinput[8]) * bai;
@@ -101,9 +99,9 @@ namespace cp
                             //背景色
                             int backw = Convert.ToInt16(sinput[9]);
                             int backh = Convert.ToInt16(sinput[10]);
-                            SolidBrush Myssb2 = new SolidBrush(Color.FromArgb((int)Convert.ToInt16(alpha), Color.White));
+                            SolidBrush Myssb2 = new SolidBrush(Color.FromArgb(alpha, Color.White));
                             g2.FillRectangle(Myssb2,
-                                          (float)Convert.ToInt16(left), (float)Convert.ToInt16(top), (float)backw * bai, (float)backh * bai);
+                                          Convert.ToInt16(left), Convert.ToInt16(top), backw * bai, backh * bai);
                             Myssb2.Dispose();
                         }
                         switch (sitei)
@@ -167,20 +165,12 @@ namespace cp
                             for (int j = 0; j < 7; jj++, j++, xx += (w + jx))
                             {
                                 if (jj == hiduke.Count) break;
-                                byte 祝日 = 255;
-                                祝日 = shukujituhantei(year, month, hiduke[jj]);
+                                byte 祝日 = shukujituhantei(year, month, hiduke[jj]);
                                 if (checkBoxdesktop.Checked && todaysw)
                                 {
-                                    String str;
-                                    String[] tdstr = new String[5];
-                                    tdstr[0] = year;
-                                    tdstr[1] = "/";
-                                    tdstr[2] = nitiset(month);
-                                    tdstr[3] = "/";
-                                    tdstr[4] = nitiset(hiduke[jj]);
-                                    str = System.Convert.ToString(DateTime.Today).Substring(0, 10);
+                                    String str = System.Convert.ToString(DateTime.Today).Substring(0, 10);
 
-                                    if (str == tdstr[0] + tdstr[1] + tdstr[2] + tdstr[3] + tdstr[4])
+                                    if (str == year + "/" + nitiset(month) + "/" + nitiset(hiduke[jj]))
                                     {
                                         SolidBrush Myssb = new SolidBrush(Color.FromArgb(97, Color.Magenta));
                                         g2.FillRectangle(Brushes.White,

@@ -150,7 +150,7 @@ namespace cp
             {
                 h = max;
             }
-            bairitu = (float)h / (float)594;
+            bairitu = (float)h / 594;
 
             float hiritu = (float)(Convert.ToDouble(dtc.Width) / Convert.ToDouble(dtc.Height));
 
@@ -285,10 +285,9 @@ namespace cp
                 }
                 else
                 {
-                    float wid = (float)(this.Width);//表示する幅
+                    float wid = this.Width;//表示する幅
                     wid += e.X - x;//現在のX座標からX座標の移動分を足す
-                    int hei = this.Height;
-                    hei = (Convert.ToInt16(wid * hlv));//蓄積された幅に比例した長さ
+                    int hei = Convert.ToInt16(wid * hlv);//蓄積された幅に比例した長さ
                     sizeset(hei);
                 }
             }
@@ -382,9 +381,7 @@ namespace cp
             //ポインターの座標を取得
             System.Drawing.Point pos = System.Windows.Forms.Cursor.Position;
             posix = pos.X;
-            posix = Convert.ToInt16(posix.ToString());
             posiy = System.Windows.Forms.Cursor.Position.Y;
-            posiy = Convert.ToInt16(posiy.ToString());
 
             if (tsw == true)
             {
@@ -536,10 +533,10 @@ namespace cp
             amtdt1.AddRange(dtj.Split(new char[] { ',' }));
 
             //ここからデータ配置
-            this.Top = (Int16)Convert.ToInt16(amtdt1[0]);
-            this.Left = (Int16)Convert.ToInt16(amtdt1[1]);
-            this.Width = (Int16)Convert.ToInt16(amtdt1[2]);
-            this.Height = (Int16)Convert.ToInt16(amtdt1[3]);
+            this.Top = Convert.ToInt16(amtdt1[0]);
+            this.Left = Convert.ToInt16(amtdt1[1]);
+            this.Width = Convert.ToInt16(amtdt1[2]);
+            this.Height = Convert.ToInt16(amtdt1[3]);
             if (amtdt1[4] == "0")
             {
                 固定するToolStripMenuItem.Checked = false;
@@ -736,10 +733,10 @@ namespace cp
 
                         kaizoudo = amkaizoudo[0];
 
-                        this.Top = (Int16)Convert.ToInt16(amkaizoudo[1]);
-                        this.Left = (Int16)Convert.ToInt16(amkaizoudo[2]);
-                        this.Width = (Int16)Convert.ToInt16(amkaizoudo[3]);
-                        this.Height = (Int16)Convert.ToInt16(amkaizoudo[4]);
+                        this.Top = Convert.ToInt16(amkaizoudo[1]);
+                        this.Left = Convert.ToInt16(amkaizoudo[2]);
+                        this.Width = Convert.ToInt16(amkaizoudo[3]);
+                        this.Height = Convert.ToInt16(amkaizoudo[4]);
                         sizeset(this.Height);
                     }
                     else
