@@ -171,7 +171,7 @@ namespace cp {
 
         private void buttondel_Click(object sender, EventArgs e) {
             if (listBox1.SelectedItems.Count > 0) {
-                DialogResult result = MessageBox.Show("選択したカレンダーを削除しますか？", "cp 2.3 カレンダー削除の確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
+                DialogResult result = MessageBox.Show("選択したカレンダーを削除しますか？", apname + " カレンダー削除の確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.OK) {
                     listBox1.Items.RemoveAt(listBox1.SelectedIndex);
                     txtreset();
@@ -230,13 +230,13 @@ namespace cp {
                 chyouji();
             } else {
                 string h = "1.【表示】ボタンで月を表示して、" + '\n' + "2.【設定済みリスト】から対象にする月を選択して、" + '\n' + "3.【矢印ボタン】で配置する位置を決定してください。";
-                MessageBox.Show(h, "cp 2.3 配置設定", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(h, apname + " 配置設定", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
         private void buttonreset_Click(object sender, EventArgs e) {
             if (listBox1.Items.Count > 0) {
-                DialogResult result = MessageBox.Show("表示されているすべてのカレンダーを削除します。", "cp 2.3 カレンダーリセットの確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
+                DialogResult result = MessageBox.Show("表示されているすべてのカレンダーを削除します。", apname + " カレンダーリセットの確認", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
                 if (result == DialogResult.OK) {
                     listBox1.Items.Clear();
                     txtreset();

@@ -487,8 +487,8 @@ namespace cp
 			string tuki = comboBox3.Text.Trim();
 			// The track bar size is divided by 1.89 for the preview font, and weekday names use
 			// two thirds of that size.
-			Font f1 = new Font(font, fs / 1.89f * 2 / 3, FontStyle.Bold);
-			Font f2 = new Font(font, fs / 1.89f, FontStyle.Bold);
+			Font f1 = new Font(font, fs / bai * 2 / 3, FontStyle.Bold);
+			Font f2 = new Font(font, fs / bai, FontStyle.Bold);
 			// The width of "88" sets the column width and its height the row height, so two-digit
 			// days fit each cell in the chosen font.
 			SizeF actualSize2 = TextRenderer.MeasureText(f, "88", f2);

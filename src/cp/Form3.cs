@@ -93,8 +93,8 @@ namespace cp
 
         private void Form3_Load(object sender, EventArgs e)
         {
-            this.Text = "cp 2.3";
-            notifyIcon1.Text = "cp 2.3";
+            this.Text = Form1.apname;
+            notifyIcon1.Text = Form1.apname;
             notifyIcon1.Visible = true;
 
             // The form's BackColor is white, so this key lets the background and all white parts
@@ -183,7 +183,7 @@ namespace cp
         {
             dtchozon();
             notifyIcon1.Visible = false;
-            File.Delete("cp.jpg");
+            File.Delete(Form1.cpfname);
             f1.Show();
             f1.checkBoxdesktop.Checked = false;
             f1.txtreset();
